@@ -29,7 +29,7 @@ public partial class Levels : MonoBehaviour
         foreach (var entry in dupes) {
             if (entry.Value.Count > 1) {
                 foundAny = true;
-                UnityEngine.Debug.LogWarning("DUPLICATE level data: " + string.Join(", ", entry.Value));
+                Debug.LogWarning("DUPLICATE level data: " + string.Join(", ", entry.Value));
             }
         }
         if (!foundAny) {
